@@ -20,7 +20,7 @@ namespace UnityEngine {
   public struct Color { public float a; }
   public static class Time { public static float time; }
   public static class Mathf {
-    public static float PingPong(float t, float length) { return length - System.Math.Abs(t % (2 * length) - length); }
+    public static float PingPong(float t, float length) { return length - System.Math.Abs(System.Math.Abs(t) % (2 * length) - length); }
   }
   public static class Input { public static Touch[] touches = new Touch[0]; }
   public struct Touch { public TouchPhase phase; }
