@@ -15,7 +15,7 @@ public class WaterJava : MonoBehaviour {
     float offset = Mathf.PingPong(t * speed, 10000) * 0.015f;
     gameObject.renderer.material.mainTextureOffset = new Vector2(0, offset);
 
-    float aa = alpha;
+    float aa = alpha / 100;
     Color cc = gameObject.renderer.material.color;
     cc.a = aa;
     gameObject.renderer.material.color = cc;

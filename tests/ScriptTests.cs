@@ -29,7 +29,7 @@ public class ScriptTests {
 
   [Fact]
   public void WaterOffsetBouncesBackAndSetsAlphaAndScale() {
-    var water = new WaterJava { alpha = 0.5f, waveScale = 2 };
+    var water = new WaterJava { alpha = 50, waveScale = 2 };
     Time.time = 3000;
     water.Update();
     var material = water.gameObject.renderer.material;
