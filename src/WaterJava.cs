@@ -15,10 +15,9 @@ public class WaterJava : MonoBehaviour {
     float offset = Mathf.PingPong(t * speed, 10000) * 0.015f;
     gameObject.renderer.material.mainTextureOffset = new Vector2(0, offset);
 
-    float aa = alpha / 100;
-    Color cc = gameObject.renderer.material.color;
-    cc.a = aa;
-    gameObject.renderer.material.color = cc;
+    Color color = gameObject.renderer.material.color;
+    color.a = alpha / 100;
+    gameObject.renderer.material.color = color;
     gameObject.renderer.material.mainTextureScale = new Vector2(waveScale, waveScale);
   }
 }
